@@ -1,5 +1,6 @@
 #:include ../src/*.cs
 #:include ../stubs/*.cs
+#:property WarningLevel=0
 // Plays Unity's and the game server's part.
 var client = new WarpClient();
 client.OnCashOutDone += (status, data) => Console.WriteLine($"{status} {data}");
